@@ -81,6 +81,15 @@ namespace ATV25_IOLib
     }
     
     /// <summary>
+    /// Coclass interface for USBCommClass: a caller's new USBComm() makes a USBCommClass.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("3BF4753A-5CA1-4ED4-B189-D4463E566FE6")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(USBCommClass))]
+    public interface USBComm : IUSBComm, _IUSBCommEvents_Event {
+    }
+    
+    /// <summary>
     /// Coclass for the device link. Calls are declared extern with InternalCall, so the runtime
     /// forwards each one to the registered COM object through its DispId, and the COM class must be
     /// registered for construction to succeed.
@@ -160,6 +169,72 @@ namespace ATV25_IOLib
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(41)]
         public virtual extern void StopADCTest();
+        
+        [method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IUSBCommEvents_OpenedEventHandler Opened;
+        
+        [method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IUSBCommEvents_ClosedEventHandler Closed;
+        
+        [method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IUSBCommEvents_ConnectEventHandler Connect;
+        
+        [method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IUSBCommEvents_DisconnectEventHandler Disconnect;
+        
+        [method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IUSBCommEvents_ProgressEventHandler Progress;
+        
+        [method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IUSBCommEvents_AppDownloadEventHandler AppDownload;
+        
+        [method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IUSBCommEvents_AppWriteEventHandler AppWrite;
+        
+        [method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IUSBCommEvents_SysDownloadEventHandler SysDownload;
+        
+        [method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IUSBCommEvents_SysWriteEventHandler SysWrite;
+        
+        [method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IUSBCommEvents_ATcfgReadEventHandler ATcfgRead;
+        
+        [method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IUSBCommEvents_CO_InfoReadEventHandler CO_InfoRead;
+        
+        [method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IUSBCommEvents_RefReadEventHandler RefRead;
+        
+        [method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IUSBCommEvents_SiteReadEventHandler SiteRead;
+        
+        [method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IUSBCommEvents_UserReadEventHandler UserRead;
+        
+        [method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IUSBCommEvents_RecordListReadEventHandler RecordListRead;
+        
+        [method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IUSBCommEvents_SectorReadEventHandler SectorRead;
+        
+        [method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IUSBCommEvents_SectorEraseEventHandler SectorErase;
+        
+        [method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IUSBCommEvents_SectorEraseErrorEventHandler SectorEraseError;
+        
+        [method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IUSBCommEvents_SectorDownloadedEventHandler SectorDownloaded;
+        
+        [method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IUSBCommEvents_SectorDownloadingEventHandler SectorDownloading;
+        
+        [method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IUSBCommEvents_SectorWritingEventHandler SectorWriting;
+        
+        [method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IUSBCommEvents_RecordsErasedEventHandler RecordsErased;
     }
     
     /// <summary>
@@ -271,6 +346,58 @@ namespace ATV25_IOLib
         [global::System.Runtime.InteropServices.DispIdAttribute(22)]
         [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(2)))]
         void RecordsErased();
+    }
+    
+    /// <summary>
+    /// The events of _IUSBCommEvents as .NET events. The ComEventInterface attribute tells the
+    /// runtime which provider subscribes handlers on the component's connection point.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_IUSBCommEvents), typeof(_IUSBCommEvents_EventProvider))]
+    [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface _IUSBCommEvents_Event {
+        event _IUSBCommEvents_OpenedEventHandler Opened;
+        
+        event _IUSBCommEvents_ClosedEventHandler Closed;
+        
+        event _IUSBCommEvents_ConnectEventHandler Connect;
+        
+        event _IUSBCommEvents_DisconnectEventHandler Disconnect;
+        
+        event _IUSBCommEvents_ProgressEventHandler Progress;
+        
+        event _IUSBCommEvents_AppDownloadEventHandler AppDownload;
+        
+        event _IUSBCommEvents_AppWriteEventHandler AppWrite;
+        
+        event _IUSBCommEvents_SysDownloadEventHandler SysDownload;
+        
+        event _IUSBCommEvents_SysWriteEventHandler SysWrite;
+        
+        event _IUSBCommEvents_ATcfgReadEventHandler ATcfgRead;
+        
+        event _IUSBCommEvents_CO_InfoReadEventHandler CO_InfoRead;
+        
+        event _IUSBCommEvents_RefReadEventHandler RefRead;
+        
+        event _IUSBCommEvents_SiteReadEventHandler SiteRead;
+        
+        event _IUSBCommEvents_UserReadEventHandler UserRead;
+        
+        event _IUSBCommEvents_RecordListReadEventHandler RecordListRead;
+        
+        event _IUSBCommEvents_SectorReadEventHandler SectorRead;
+        
+        event _IUSBCommEvents_SectorEraseEventHandler SectorErase;
+        
+        event _IUSBCommEvents_SectorEraseErrorEventHandler SectorEraseError;
+        
+        event _IUSBCommEvents_SectorDownloadedEventHandler SectorDownloaded;
+        
+        event _IUSBCommEvents_SectorDownloadingEventHandler SectorDownloading;
+        
+        event _IUSBCommEvents_SectorWritingEventHandler SectorWriting;
+        
+        event _IUSBCommEvents_RecordsErasedEventHandler RecordsErased;
     }
     
     /// <summary>
