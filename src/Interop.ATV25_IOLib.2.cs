@@ -11,6 +11,7 @@ namespace ATV25_IOLib
     /// COM library exposes.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
     [global::System.Runtime.InteropServices.GuidAttribute("3BF4753A-5CA1-4ED4-B189-D4463E566FE6")]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
     public interface IUSBComm {
