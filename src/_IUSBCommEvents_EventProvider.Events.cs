@@ -3,8 +3,8 @@ using System.Runtime.InteropServices;
 namespace ATV25_IOLib
 {
 	/// <summary>
-	/// Second part of _IUSBCommEvents_EventProvider: the events of _IUSBCommEvents_Event, each
-	/// handed to its add_ and remove_ method, and the Finalize that Dispose calls.
+	/// The events of _IUSBCommEvents_Event, each handed to its add_ and remove_ method, and the
+	/// Finalize that Dispose calls.
 	/// </summary>
 	internal sealed partial class _IUSBCommEvents_EventProvider
 	{
