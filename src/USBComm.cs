@@ -11,9 +11,9 @@ namespace ATV25_IOLib
     /// COM library exposes.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [global::System.Runtime.InteropServices.GuidAttribute("3BF4753A-5CA1-4ED4-B189-D4463E566FE6")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IUSBComm {
         
         [global::System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -99,7 +99,7 @@ namespace ATV25_IOLib
     [global::System.Runtime.InteropServices.GuidAttribute("923D16E3-90E1-42FC-BB36-7A4603F99FF5")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("ATV25_IOLib._IUSBCommEvents\0\0")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class USBCommClass : IUSBComm, USBComm, _IUSBCommEvents_Event {
         
         /// <summary>
@@ -243,25 +243,25 @@ namespace ATV25_IOLib
     /// so an event and a command with the same number are unrelated.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.GuidAttribute("E215A5E4-0389-44FD-9232-8AF33A8DA238")]
     public interface _IUSBCommEvents {
         
         [global::System.Runtime.InteropServices.DispIdAttribute(1)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(2)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FSource)]
         void Opened();
         
         [global::System.Runtime.InteropServices.DispIdAttribute(2)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(2)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FSource)]
         void Closed();
         
         [global::System.Runtime.InteropServices.DispIdAttribute(3)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(2)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FSource)]
         void Connect();
         
         [global::System.Runtime.InteropServices.DispIdAttribute(4)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(2)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FSource)]
         void Disconnect();
         
         /// <summary>
@@ -269,47 +269,47 @@ namespace ATV25_IOLib
         /// handlers should not assume it stays in that range.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(5)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(2)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FSource)]
         void Progress(byte PercentComplete);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(6)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(2)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FSource)]
         void AppDownload();
         
         [global::System.Runtime.InteropServices.DispIdAttribute(7)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(2)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FSource)]
         void AppWrite();
         
         [global::System.Runtime.InteropServices.DispIdAttribute(8)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(2)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FSource)]
         void SysDownload();
         
         [global::System.Runtime.InteropServices.DispIdAttribute(9)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(2)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FSource)]
         void SysWrite();
         
         [global::System.Runtime.InteropServices.DispIdAttribute(10)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(2)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FSource)]
         void ATcfgRead();
         
         [global::System.Runtime.InteropServices.DispIdAttribute(11)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(2)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FSource)]
         void CO_InfoRead();
         
         [global::System.Runtime.InteropServices.DispIdAttribute(12)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(2)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FSource)]
         void RefRead();
         
         [global::System.Runtime.InteropServices.DispIdAttribute(13)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(2)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FSource)]
         void SiteRead();
         
         [global::System.Runtime.InteropServices.DispIdAttribute(14)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(2)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FSource)]
         void UserRead();
         
         [global::System.Runtime.InteropServices.DispIdAttribute(15)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(2)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FSource)]
         void RecordListRead();
         
         /// <summary>
@@ -317,11 +317,11 @@ namespace ATV25_IOLib
         /// are in flight, handlers can then match each event to its request.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(16)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(2)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FSource)]
         void SectorRead(byte sector_num);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(17)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(2)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FSource)]
         void SectorErase(byte sector_num);
         
         /// <summary>
@@ -329,23 +329,23 @@ namespace ATV25_IOLib
         /// handler for SectorErase alone will not notice failures.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(18)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(2)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FSource)]
         void SectorEraseError(byte sector_num);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(19)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(2)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FSource)]
         void SectorDownloaded(byte sector_num);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(20)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(2)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FSource)]
         void SectorDownloading(byte sector_num);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(21)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(2)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FSource)]
         void SectorWriting(byte sector_num);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(22)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(2)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FSource)]
         void RecordsErased();
     }
     
