@@ -1189,11 +1189,11 @@ namespace ATV25_IOLib
 			IConnectionPoint aPoint = null;
 			// Identifies the outgoing event interface whose connection point is requested from the
 			// component.
-			Guid aGuid = new Guid(0xE215A5E4, 0x0389, 0x44FD, 0x92, 0x32, 0x8A, 0xF3, 0x3A, 0x8D, 0xA2, 0x38);
+			Guid aGuid = typeof(_IUSBCommEvents).GUID;
             // If this throws, neither field has been set yet. The provider stays unsubscribed and
             // the next add tries again.
             m_ConnectionPointContainer.FindConnectionPoint(ref aGuid, out aPoint);
-			m_ConnectionPoint = (IConnectionPoint) aPoint;
+			m_ConnectionPoint = aPoint;
 			// The list is made only after the connection point is found, keeping the rule that
 			// both are null or both are set.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
