@@ -105,9 +105,9 @@ namespace ATV25_IOLib {
         /// The value arrives as a byte, so handlers only ever see 0 to 255. This method passes it
         /// on without scaling or range checks.
         /// </summary>
-        public void Progress(byte a) {
+        public void Progress(byte PercentComplete) {
             if ((this.m_ProgressDelegate != null)) {
-                this.m_ProgressDelegate(a);
+                this.m_ProgressDelegate(PercentComplete);
             }
             else {
             }
@@ -197,17 +197,17 @@ namespace ATV25_IOLib {
         /// Sector notifications carry a single byte, so a sector value outside 0 to 255 cannot
         /// reach handlers through this interface.
         /// </summary>
-        public void SectorRead(byte a) {
+        public void SectorRead(byte sector_num) {
             if ((this.m_SectorReadDelegate != null)) {
-                this.m_SectorReadDelegate(a);
+                this.m_SectorReadDelegate(sector_num);
             }
             else {
             }
         }
         
-        public void SectorErase(byte a) {
+        public void SectorErase(byte sector_num) {
             if ((this.m_SectorEraseDelegate != null)) {
-                this.m_SectorEraseDelegate(a);
+                this.m_SectorEraseDelegate(sector_num);
             }
             else {
             }
@@ -217,9 +217,9 @@ namespace ATV25_IOLib {
         /// This is reported separately from SectorErase, so a handler attached only to SectorErase
         /// does not see erase failures.
         /// </summary>
-        public void SectorEraseError(byte a) {
+        public void SectorEraseError(byte sector_num) {
             if ((this.m_SectorEraseErrorDelegate != null)) {
-                this.m_SectorEraseErrorDelegate(a);
+                this.m_SectorEraseErrorDelegate(sector_num);
             }
             else {
             }
@@ -229,25 +229,25 @@ namespace ATV25_IOLib {
         /// SectorDownloaded and SectorDownloading are separate events with separate handlers.
         /// Attaching one does not deliver the other.
         /// </summary>
-        public void SectorDownloaded(byte a) {
+        public void SectorDownloaded(byte sector_num) {
             if ((this.m_SectorDownloadedDelegate != null)) {
-                this.m_SectorDownloadedDelegate(a);
+                this.m_SectorDownloadedDelegate(sector_num);
             }
             else {
             }
         }
         
-        public void SectorDownloading(byte a) {
+        public void SectorDownloading(byte sector_num) {
             if ((this.m_SectorDownloadingDelegate != null)) {
-                this.m_SectorDownloadingDelegate(a);
+                this.m_SectorDownloadingDelegate(sector_num);
             }
             else {
             }
         }
         
-        public void SectorWriting(byte a) {
+        public void SectorWriting(byte sector_num) {
             if ((this.m_SectorWritingDelegate != null)) {
-                this.m_SectorWritingDelegate(a);
+                this.m_SectorWritingDelegate(sector_num);
             }
             else {
             }
