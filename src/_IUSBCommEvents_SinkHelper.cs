@@ -73,15 +73,11 @@ namespace ATV25_IOLib {
             if ((this.m_OpenedDelegate != null)) {
                 this.m_OpenedDelegate();
             }
-            else {
-            }
         }
         
         public void Closed() {
             if ((this.m_ClosedDelegate != null)) {
                 this.m_ClosedDelegate();
-            }
-            else {
             }
         }
         
@@ -89,15 +85,11 @@ namespace ATV25_IOLib {
             if ((this.m_ConnectDelegate != null)) {
                 this.m_ConnectDelegate();
             }
-            else {
-            }
         }
         
         public void Disconnect() {
             if ((this.m_DisconnectDelegate != null)) {
                 this.m_DisconnectDelegate();
-            }
-            else {
             }
         }
         
@@ -109,15 +101,11 @@ namespace ATV25_IOLib {
             if ((this.m_ProgressDelegate != null)) {
                 this.m_ProgressDelegate(PercentComplete);
             }
-            else {
-            }
         }
         
         public void AppDownload() {
             if ((this.m_AppDownloadDelegate != null)) {
                 this.m_AppDownloadDelegate();
-            }
-            else {
             }
         }
         
@@ -125,15 +113,11 @@ namespace ATV25_IOLib {
             if ((this.m_AppWriteDelegate != null)) {
                 this.m_AppWriteDelegate();
             }
-            else {
-            }
         }
         
         public void SysDownload() {
             if ((this.m_SysDownloadDelegate != null)) {
                 this.m_SysDownloadDelegate();
-            }
-            else {
             }
         }
         
@@ -141,15 +125,11 @@ namespace ATV25_IOLib {
             if ((this.m_SysWriteDelegate != null)) {
                 this.m_SysWriteDelegate();
             }
-            else {
-            }
         }
         
         public void ATcfgRead() {
             if ((this.m_ATcfgReadDelegate != null)) {
                 this.m_ATcfgReadDelegate();
-            }
-            else {
             }
         }
         
@@ -157,15 +137,11 @@ namespace ATV25_IOLib {
             if ((this.m_CO_InfoReadDelegate != null)) {
                 this.m_CO_InfoReadDelegate();
             }
-            else {
-            }
         }
         
         public void RefRead() {
             if ((this.m_RefReadDelegate != null)) {
                 this.m_RefReadDelegate();
-            }
-            else {
             }
         }
         
@@ -173,23 +149,17 @@ namespace ATV25_IOLib {
             if ((this.m_SiteReadDelegate != null)) {
                 this.m_SiteReadDelegate();
             }
-            else {
-            }
         }
         
         public void UserRead() {
             if ((this.m_UserReadDelegate != null)) {
                 this.m_UserReadDelegate();
             }
-            else {
-            }
         }
         
         public void RecordListRead() {
             if ((this.m_RecordListReadDelegate != null)) {
                 this.m_RecordListReadDelegate();
-            }
-            else {
             }
         }
         
@@ -201,15 +171,11 @@ namespace ATV25_IOLib {
             if ((this.m_SectorReadDelegate != null)) {
                 this.m_SectorReadDelegate(sector_num);
             }
-            else {
-            }
         }
         
         public void SectorErase(byte sector_num) {
             if ((this.m_SectorEraseDelegate != null)) {
                 this.m_SectorEraseDelegate(sector_num);
-            }
-            else {
             }
         }
         
@@ -221,8 +187,6 @@ namespace ATV25_IOLib {
             if ((this.m_SectorEraseErrorDelegate != null)) {
                 this.m_SectorEraseErrorDelegate(sector_num);
             }
-            else {
-            }
         }
         
         /// <summary>
@@ -233,23 +197,17 @@ namespace ATV25_IOLib {
             if ((this.m_SectorDownloadedDelegate != null)) {
                 this.m_SectorDownloadedDelegate(sector_num);
             }
-            else {
-            }
         }
         
         public void SectorDownloading(byte sector_num) {
             if ((this.m_SectorDownloadingDelegate != null)) {
                 this.m_SectorDownloadingDelegate(sector_num);
             }
-            else {
-            }
         }
         
         public void SectorWriting(byte sector_num) {
             if ((this.m_SectorWritingDelegate != null)) {
                 this.m_SectorWritingDelegate(sector_num);
-            }
-            else {
             }
         }
         
@@ -260,8 +218,6 @@ namespace ATV25_IOLib {
         public void RecordsErased() {
             if ((this.m_RecordsErasedDelegate != null)) {
                 this.m_RecordsErasedDelegate();
-            }
-            else {
             }
         }
         
