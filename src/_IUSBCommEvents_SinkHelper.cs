@@ -59,8 +59,8 @@ namespace ATV25_IOLib {
         public _IUSBCommEvents_RecordsErasedEventHandler m_RecordsErasedDelegate;
         
         /// <summary>
-        /// Holds the connection cookie for this sink. It starts at 0 in the constructor, so 0 means
-        /// no cookie has been stored yet.
+        /// Holds the connection cookie for this sink. It starts at 0, so 0 means no cookie has been
+        /// stored yet.
         /// </summary>
         public int m_dwCookie;
         
@@ -227,31 +227,6 @@ namespace ATV25_IOLib {
         /// delegate.
         /// </summary>
         internal _IUSBCommEvents_SinkHelper() {
-            this.m_dwCookie = 0;
-            // These assignments restate the default null value of reference fields. Removing them
-            // would not change behaviour.
-            this.m_OpenedDelegate = null;
-            this.m_ClosedDelegate = null;
-            this.m_ConnectDelegate = null;
-            this.m_DisconnectDelegate = null;
-            this.m_ProgressDelegate = null;
-            this.m_AppDownloadDelegate = null;
-            this.m_AppWriteDelegate = null;
-            this.m_SysDownloadDelegate = null;
-            this.m_SysWriteDelegate = null;
-            this.m_ATcfgReadDelegate = null;
-            this.m_CO_InfoReadDelegate = null;
-            this.m_RefReadDelegate = null;
-            this.m_SiteReadDelegate = null;
-            this.m_UserReadDelegate = null;
-            this.m_RecordListReadDelegate = null;
-            this.m_SectorReadDelegate = null;
-            this.m_SectorEraseDelegate = null;
-            this.m_SectorEraseErrorDelegate = null;
-            this.m_SectorDownloadedDelegate = null;
-            this.m_SectorDownloadingDelegate = null;
-            this.m_SectorWritingDelegate = null;
-            this.m_RecordsErasedDelegate = null;
         }
     }
 }
